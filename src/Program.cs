@@ -1,0 +1,19 @@
+using System ;
+using System.Windows.Forms ;
+
+
+namespace EvtaDor.BizPeri.Client.WinUI
+{
+	/// <summary>
+	/// 程序入口
+	/// </summary>
+
+	public class Program
+	{
+		[STAThread]
+		static void Main()
+		{
+			Application.Run( new FrmProduct() ) ;
+		}
+	}
+}
