@@ -29,6 +29,21 @@ namespace WinUI.Tests
 			return (T)Form.Controls.Find( name, true )[ 0 ] ;
 		}
 
+		public static bool Type( TextBoxBase box, string text )
+		{
+			bool taken = true ;
+			foreach( char key in text )
+			{
+				KeyPressEventArgs e = new KeyPressEventArgs( key ) ;
+				Call( box, "OnKeyPress", e ) ;
+				if( e.Handled )
+					taken = false ;
+				else
+					box.SelectedText = key.ToString() ;
+			}
+			return taken ;
+		}
+
 		public static object Call( object target, string method, params object[] args )
 		{
 			for( Type type = target.GetType() ; type != null ; type = type.BaseType )
