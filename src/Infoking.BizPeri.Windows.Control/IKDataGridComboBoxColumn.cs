@@ -70,11 +70,16 @@ namespace Infoking.BizPeri.Windows.Control
 			object value = base.GetColumnValueAtRow( source, rowNum ) ;
 			foreach( object item in comboBox.Items )
 			{
-				PropertyDescriptor field = TypeDescriptor.GetProperties( item )[ MapValue ] ;
-				if( field != null && Equals( field.GetValue( item ), value ) )
+				if( Equals( ValueOf( item ), value ) )
 					return comboBox.GetItemText( item ) ;
 			}
 			return value ;
+		}
+
+		private object ValueOf( object item )
+		{
+			PropertyDescriptor field = TypeDescriptor.GetProperties( item )[ MapValue ] ;
+			return field == null ? item : field.GetValue( item ) ;
 		}
 
 		protected override void Edit( CurrencyManager source, int rowNum, Rectangle bounds, bool readOnly, string displayText, bool cellIsVisible )
@@ -92,7 +97,8 @@ namespace Infoking.BizPeri.Windows.Control
 			if( !comboBox.Visible )
 				return true ;
 			comboBox.Visible = false ;
-			object value = comboBox.SelectedIndex >= 0 ? comboBox.SelectedValue : ( DropDownList ? null : comboBox.Text ) ;
+			int index = comboBox.FindStringExact( comboBox.Text ) ;
+			object value = index >= 0 ? ValueOf( comboBox.Items[ index ] ) : ( DropDownList ? null : comboBox.Text ) ;
 			if( value != null )
 			{
 				string field = string.IsNullOrEmpty( FieldForGridSource ) ? MappingName : FieldForGridSource ;
