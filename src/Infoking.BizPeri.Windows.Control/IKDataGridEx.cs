@@ -49,8 +49,10 @@ namespace Infoking.BizPeri.Windows.Control
 			for( int row = 0 ; row < Manager.Count ; row++ )
 			{
 				Rectangle cell = GetCellBounds( row, 0 ) ;
-				Rectangle header = new Rectangle( ClientRectangle.X, cell.Y, RowHeaderWidth, cell.Height ) ;
-				TextRenderer.DrawText( e.Graphics, ( row + RowBeginIndex ).ToString(), Font, header, HeaderForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine ) ;
+				if( cell.Top >= ClientSize.Height )
+					break ;
+				if( HitTest( 1, cell.Top + 1 ).Row == row )
+					TextRenderer.DrawText( e.Graphics, ( row + RowBeginIndex ).ToString(), Font, new Rectangle( 0, cell.Y, RowHeaderWidth, cell.Height ), HeaderForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine ) ;
 			}
 		}
 

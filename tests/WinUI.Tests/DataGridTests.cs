@@ -59,21 +59,26 @@ namespace WinUI.Tests
 			return null ;
 		}
 
-		private static string Header( IKDataGridEx grid, int row )
+		private static string Pixels( IKDataGridEx grid, Rectangle area )
 		{
-			Rectangle cell = grid.GetCellBounds( row, 0 ) ;
 			StringBuilder pixels = new StringBuilder() ;
 			using( Bitmap bitmap = new Bitmap( grid.Width, grid.Height ) )
 			{
 				using( Graphics graphics = Graphics.FromImage( bitmap ) )
 					Shown.Call( grid, "OnPaint", new PaintEventArgs( graphics, grid.ClientRectangle ) ) ;
-				for( int y = cell.Top ; y < cell.Bottom ; y++ )
+				for( int y = area.Top ; y < area.Bottom ; y++ )
 				{
-					for( int x = cell.Left - grid.RowHeaderWidth ; x < cell.Left ; x++ )
+					for( int x = area.Left ; x < area.Right ; x++ )
 						pixels.Append( bitmap.GetPixel( x, y ).ToArgb() ).Append( ',' ) ;
 				}
 			}
 			return pixels.ToString() ;
+		}
+
+		private static string Header( IKDataGridEx grid, int row )
+		{
+			Rectangle cell = grid.GetCellBounds( row, 0 ) ;
+			return Pixels( grid, new Rectangle( cell.Left - grid.RowHeaderWidth, cell.Top, grid.RowHeaderWidth, cell.Height ) ) ;
 		}
 
 		private static void ClickHeader( IKDataGridEx grid, int row )
@@ -108,6 +113,27 @@ namespace WinUI.Tests
 				grid.CurrentCell = new DataGridCell( 0, 0 ) ;
 				Assert.Equal( "N", table.Rows[ 2 ][ "Main" ] ) ;
 				Assert.Equal( "否", Shown.Call( column, "GetColumnValueAtRow", manager, 2 ) ) ;
+			}
+		}
+
+		[Fact]
+		public void RowsScrolledAboveTheViewAreNotNumberedOverTheColumnHeaders()
+		{
+			using( Shown shown = new Shown() )
+			{
+				IKDataGridEx grid = shown.Get<IKDataGridEx>( "dgSpecification" ) ;
+				shown.Get<TabControl>( "tbDetail" ).SelectedIndex = 2 ;
+				DataTable table = new DataTable( "spec" ) ;
+				table.Columns.Add( "Spec" ) ;
+				for( int i = 0 ; i < 60 ; i++ )
+					table.Rows.Add( i.ToString() ) ;
+				grid.DataSource = table ;
+				Application.DoEvents() ;
+				Rectangle corner = new Rectangle( 0, 0, grid.RowHeaderWidth, grid.GetCellBounds( 0, 0 ).Top ) ;
+				grid.CurrentRowIndex = 40 ;
+				string numbered = Pixels( grid, corner ) ;
+				grid.ShowRowIndex = false ;
+				Assert.Equal( Pixels( grid, corner ), numbered ) ;
 			}
 		}
 
