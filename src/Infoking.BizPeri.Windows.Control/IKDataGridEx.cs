@@ -44,9 +44,10 @@ namespace Infoking.BizPeri.Windows.Control
 		protected override void OnPaint( PaintEventArgs e )
 		{
 			base.OnPaint( e ) ;
-			if( !ShowRowIndex || Manager == null || !RowHeadersVisible )
+			CurrencyManager manager = Manager ;
+			if( !ShowRowIndex || manager == null || !RowHeadersVisible )
 				return ;
-			for( int row = 0 ; row < Manager.Count ; row++ )
+			for( int row = 0 ; row < manager.Count ; row++ )
 			{
 				Rectangle cell = GetCellBounds( row, 0 ) ;
 				if( cell.Top >= ClientSize.Height )
@@ -59,12 +60,13 @@ namespace Infoking.BizPeri.Windows.Control
 		protected override void OnMouseDown( MouseEventArgs e )
 		{
 			HitTestInfo hit = HitTest( e.X, e.Y ) ;
-			if( !RowHeaderCheck || hit.Type != HitTestType.RowHeader || Manager == null )
+			CurrencyManager manager = Manager ;
+			if( !RowHeaderCheck || hit.Type != HitTestType.RowHeader || manager == null )
 			{
 				base.OnMouseDown( e ) ;
 				return ;
 			}
-			bool[] check = new bool[ Manager.Count ] ;
+			bool[] check = new bool[ manager.Count ] ;
 			for( int row = 0 ; row < check.Length ; row++ )
 				check[ row ] = IsSelected( row ) != ( row == hit.Row ) ;
 			base.OnMouseDown( e ) ;
@@ -81,7 +83,8 @@ namespace Infoking.BizPeri.Windows.Control
 		{
 			if( boundList != null )
 				boundList.ListChanged -= new ListChangedEventHandler( OnBoundListChanged ) ;
-			boundList = Manager == null ? null : Manager.List as IBindingList ;
+			CurrencyManager manager = Manager ;
+			boundList = manager == null ? null : manager.List as IBindingList ;
 			if( boundList != null )
 				boundList.ListChanged += new ListChangedEventHandler( OnBoundListChanged ) ;
 			Renumber() ;
@@ -90,19 +93,21 @@ namespace Infoking.BizPeri.Windows.Control
 
 		private void OnBoundListChanged( object sender, ListChangedEventArgs e )
 		{
-			Renumber() ;
+			if( e.ListChangedType != ListChangedType.ItemChanged )
+				Renumber() ;
 		}
 
 		private void Renumber()
 		{
-			PropertyDescriptor field = Manager == null || noMember == null ? null : Manager.GetItemProperties()[ noMember ] ;
+			CurrencyManager manager = Manager ;
+			PropertyDescriptor field = manager == null || noMember == null ? null : manager.GetItemProperties()[ noMember ] ;
 			if( field == null )
 				return ;
-			for( int row = 0 ; row < Manager.List.Count ; row++ )
+			for( int row = 0 ; row < manager.List.Count ; row++ )
 			{
 				object number = System.Convert.ChangeType( row + RowBeginIndex, field.PropertyType ) ;
-				if( !number.Equals( field.GetValue( Manager.List[ row ] ) ) )
-					field.SetValue( Manager.List[ row ], number ) ;
+				if( !number.Equals( field.GetValue( manager.List[ row ] ) ) )
+					field.SetValue( manager.List[ row ], number ) ;
 			}
 		}
 
