@@ -17,15 +17,14 @@ namespace Infoking.Common.Windows.Control
 
 		internal static void DrawText( System.Windows.Forms.Control control, Graphics graphics, ContentAlignment align )
 		{
-			int value = (int)align ;
-			TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.NoClipping ;
-			if( ( value & 0x222 ) != 0 )
+			TextFormatFlags flags = TextFormatFlags.SingleLine ;
+			if( ( align & ( ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter ) ) != 0 )
 				flags |= TextFormatFlags.HorizontalCenter ;
-			else if( ( value & 0x444 ) != 0 )
+			else if( ( align & ( ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight ) ) != 0 )
 				flags |= TextFormatFlags.Right ;
-			if( ( value & 0x070 ) != 0 )
+			if( ( align & ( ContentAlignment.MiddleLeft | ContentAlignment.MiddleCenter | ContentAlignment.MiddleRight ) ) != 0 )
 				flags |= TextFormatFlags.VerticalCenter ;
-			else if( ( value & 0x700 ) != 0 )
+			else if( ( align & ( ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight ) ) != 0 )
 				flags |= TextFormatFlags.Bottom ;
 			TextRenderer.DrawText( graphics, control.Text, control.Font, control.ClientRectangle, control.Enabled ? control.ForeColor : SystemColors.GrayText, flags ) ;
 		}
