@@ -49,16 +49,6 @@ namespace WinUI.Tests
 			return column ;
 		}
 
-		private static ComboBox Editor( DataGrid grid )
-		{
-			foreach( System.Windows.Forms.Control control in grid.Controls )
-			{
-				if( control is IKComboBoxEx )
-					return (ComboBox)control ;
-			}
-			return null ;
-		}
-
 		private static string Pixels( IKDataGridEx grid, Rectangle area )
 		{
 			StringBuilder pixels = new StringBuilder() ;
@@ -108,7 +98,7 @@ namespace WinUI.Tests
 				Assert.Equal( "是", Shown.Call( column, "GetColumnValueAtRow", manager, 0 ) ) ;
 				grid.Focus() ;
 				grid.CurrentCell = new DataGridCell( 2, 2 ) ;
-				ComboBox editor = Editor( grid ) ;
+				ComboBox editor = Shown.Inner<IKComboBoxEx>( grid ) ;
 				editor.SelectedIndex = 1 ;
 				grid.CurrentCell = new DataGridCell( 0, 0 ) ;
 				Assert.Equal( "N", table.Rows[ 2 ][ "Main" ] ) ;
@@ -186,11 +176,11 @@ namespace WinUI.Tests
 				DataTable table = (DataTable)grid.DataSource ;
 				grid.Focus() ;
 				grid.CurrentCell = new DataGridCell( 0, 2 ) ;
-				Editor( grid ).Text = "X" ;
+				Shown.Inner<IKComboBoxEx>( grid ).Text = "X" ;
 				grid.CurrentCell = new DataGridCell( 1, 2 ) ;
 				Assert.Equal( "Y", table.Rows[ 0 ][ "Main" ] ) ;
 				column.DropDownList = false ;
-				Editor( grid ).Text = "X" ;
+				Shown.Inner<IKComboBoxEx>( grid ).Text = "X" ;
 				grid.CurrentCell = new DataGridCell( 0, 0 ) ;
 				Assert.Equal( "X", table.Rows[ 1 ][ "Main" ] ) ;
 			}

@@ -14,16 +14,6 @@ namespace WinUI.Tests
 
 	public class HeaderTests
 	{
-		private static T Inner<T>( System.Windows.Forms.Control parent ) where T : System.Windows.Forms.Control
-		{
-			foreach( System.Windows.Forms.Control control in parent.Controls )
-			{
-				if( control is T )
-					return (T)control ;
-			}
-			return null ;
-		}
-
 		[Fact]
 		public void ToolBarShowsTheFormsButtons()
 		{
@@ -45,10 +35,10 @@ namespace WinUI.Tests
 			using( Shown shown = new Shown() )
 			{
 				IKDateTimePause suspend = shown.Get<IKDateTimePause>( "dtpSuspend" ) ;
-				Assert.False( Inner<DateTimePicker>( suspend ).Enabled ) ;
-				Inner<CheckBox>( suspend ).Checked = true ;
-				Assert.True( Inner<DateTimePicker>( suspend ).Enabled ) ;
-				Assert.Equal( DateTimePickerFormat.Short, Inner<DateTimePicker>( suspend ).Format ) ;
+				Assert.False( Shown.Inner<DateTimePicker>( suspend ).Enabled ) ;
+				Shown.Inner<CheckBox>( suspend ).Checked = true ;
+				Assert.True( Shown.Inner<DateTimePicker>( suspend ).Enabled ) ;
+				Assert.Equal( DateTimePickerFormat.Short, Shown.Inner<DateTimePicker>( suspend ).Format ) ;
 			}
 		}
 
@@ -73,13 +63,13 @@ namespace WinUI.Tests
 			using( Shown shown = new Shown() )
 			{
 				IKTextButton number = shown.Get<IKTextButton>( "tbNo" ) ;
-				TextBox box = Inner<TextBox>( number ) ;
+				TextBox box = Shown.Inner<TextBox>( number ) ;
 				box.Focus() ;
 				box.SelectedText = "P-001" ;
 				Assert.Equal( "P-001", number.Text ) ;
 				number.ReadOnly = true ;
 				Assert.True( box.ReadOnly ) ;
-				Assert.Equal( "...", Inner<Button>( number ).Text ) ;
+				Assert.Equal( "...", Shown.Inner<Button>( number ).Text ) ;
 			}
 		}
 

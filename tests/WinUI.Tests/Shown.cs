@@ -11,7 +11,7 @@ using Xunit ;
 namespace WinUI.Tests
 {
 	/// <summary>
-	/// 测试用：显示中的产品窗体，按名称取控件，调用控件的受保护方法
+	/// 测试用：显示中的产品窗体，按名称或类型取控件，模拟键入，调用控件的受保护方法
 	/// </summary>
 
 	public class Shown : IDisposable
@@ -27,6 +27,16 @@ namespace WinUI.Tests
 		public T Get<T>( string name ) where T : System.Windows.Forms.Control
 		{
 			return (T)Form.Controls.Find( name, true )[ 0 ] ;
+		}
+
+		public static T Inner<T>( System.Windows.Forms.Control parent ) where T : System.Windows.Forms.Control
+		{
+			foreach( System.Windows.Forms.Control control in parent.Controls )
+			{
+				if( control is T )
+					return (T)control ;
+			}
+			return null ;
 		}
 
 		public static bool Type( TextBoxBase box, string text )
