@@ -86,8 +86,10 @@ namespace Infoking.BizPeri.Windows.Control
 		{
 			if( readOnly || ReadOnly )
 				return ;
+			string text = System.Convert.ToString( GetColumnValueAtRow( source, rowNum ) ) ;
 			comboBox.Bounds = bounds ;
-			comboBox.SelectedValue = base.GetColumnValueAtRow( source, rowNum ) ;
+			comboBox.SelectedIndex = comboBox.FindStringExact( text ) ;
+			comboBox.Text = text ;
 			comboBox.Visible = cellIsVisible ;
 			comboBox.Focus() ;
 		}

@@ -167,7 +167,7 @@ namespace WinUI.Tests
 		}
 
 		[Fact]
-		public void DropDownListRefusesAnUnlistedValue()
+		public void DropDownListRefusesAnUnlistedValueAndFreeTextKeepsIt()
 		{
 			using( Shown shown = new Shown() )
 			{
@@ -183,6 +183,15 @@ namespace WinUI.Tests
 				Shown.Inner<IKComboBoxEx>( grid ).Text = "X" ;
 				grid.CurrentCell = new DataGridCell( 0, 0 ) ;
 				Assert.Equal( "X", table.Rows[ 1 ][ "Main" ] ) ;
+				grid.CurrentCell = new DataGridCell( 1, 2 ) ;
+				grid.CurrentCell = new DataGridCell( 0, 0 ) ;
+				Assert.Equal( "X", table.Rows[ 1 ][ "Main" ] ) ;
+				column.MapMember = column.MapValue = "" ;
+				column.DataSource = new string[] { "Y", "N" } ;
+				grid.CurrentCell = new DataGridCell( 0, 2 ) ;
+				Shown.Inner<IKComboBoxEx>( grid ).SelectedIndex = 1 ;
+				grid.CurrentCell = new DataGridCell( 0, 0 ) ;
+				Assert.Equal( "N", table.Rows[ 0 ][ "Main" ] ) ;
 			}
 		}
 	}
